@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Elnerix.Portal.Web.MvcApplication" Language="C#" %>
