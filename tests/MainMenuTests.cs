@@ -8,6 +8,11 @@ namespace Elnerix.Portal.Web.Tests
     // Requests the menu from the portal that host/test.sh starts on http://127.0.0.1:$PORT.
     public class MainMenuTests
     {
+        private static readonly string[] ManagedPersonsLinks =
+        {
+            "/Accounts/ManagedPersons", "/Memberships/ManagedPersonMemberships", "/Transfers/ManagedPersonTransfers",
+            "/Dependents", "/Memberships/DependentMemberships", "/Transfers/DependentTransfers"
+        };
         private static readonly string[] AdminLinks =
         {
             "/Memberships/ManageMemberships", "/Memberships/RenewMembershipForUser", "/Transfers/ManageTransfers"
@@ -30,6 +35,20 @@ namespace Elnerix.Portal.Web.Tests
             Assert.DoesNotContain("<span>Admin</span>", menu);
             Assert.DoesNotContain("<span>User Roles and Permissions</span>", menu);
             Assert.DoesNotContain("<span>System Admin</span>", menu);
+        }
+
+        [Fact]
+        public void OnlySignedInUsersSeeTheManagedPersonsLinks()
+        {
+            var signedIn = Menu("", ".AspNet.ApplicationCookie=alice");
+            Assert.All(ManagedPersonsLinks, href => Assert.Contains(Link(href), signedIn));
+
+            foreach (var cookie in new[] { null, ".AspNet.ApplicationCookie=" })
+            {
+                var anonymous = Menu("", cookie);
+                Assert.Contains("<span>Managed Persons</span>", anonymous);
+                Assert.All(ManagedPersonsLinks, href => Assert.DoesNotContain(Link(href), anonymous));
+            }
         }
 
         [Theory]
@@ -80,10 +99,14 @@ namespace Elnerix.Portal.Web.Tests
             Assert.All(sectionLinks.Where(other => other != href), other => Assert.DoesNotContain(Link(other), menu));
         }
 
-        private static string Menu(string query)
+        private static string Menu(string query, string cookie = null)
         {
             using (var client = new WebClient())
             {
+                if (cookie != null)
+                {
+                    client.Headers.Add(HttpRequestHeader.Cookie, cookie);
+                }
                 var port = Environment.GetEnvironmentVariable("PORT") ?? "8080";
                 return client.DownloadString("http://127.0.0.1:" + port + "/Home/MainMenu?" + query);
             }
