@@ -16,5 +16,9 @@ for i in $(seq 1 120); do
   sleep 1
 done
 
-dotnet test "$top/tests" -nologo | tee /dev/stderr |
-  sed -n 's/.*Failed: *\([0-9]*\), Passed: *\([0-9]*\).*/tests: \2 passed, \1 failed/p'
+log=$(mktemp)
+status=0
+dotnet test "$top/tests" -nologo | tee "$log" || status=$?
+sed -n 's/.*Failed: *\([0-9]*\), Passed: *\([0-9]*\).*/tests: \2 passed, \1 failed/p' "$log"
+rm "$log"
+exit $status
